@@ -1,5 +1,4 @@
 using System.Resources;
-using RemoteAgent.Contracts.Localization;
 
 namespace RemoteClient.Localization {
     /// <summary>
