@@ -16,10 +16,11 @@ public sealed class StringsCollection;
 public sealed class StringsTests
 {
     private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
+    private static readonly FieldInfo LanguageField = typeof(Strings).GetField("_language", Private)!;
 
     private static void Unset(string uiCulture)
     {
-        typeof(Strings).GetField("_language", Private)!.SetValue(null, null);
+        LanguageField.SetValue(null, null);
         CultureInfo.CurrentUICulture = new CultureInfo(uiCulture);
     }
 
@@ -56,12 +57,12 @@ public sealed class StringsTests
         Assert.Equal("en", Strings.Language);
 
         Strings.Language = " HU-hu ";
-        Assert.Equal("hu", typeof(Strings).GetField("_language", Private)!.GetValue(null));
+        Assert.Equal("hu", LanguageField.GetValue(null));
         CultureInfo.CurrentUICulture = new CultureInfo("en-US");
         Assert.Equal("hu", Strings.Language);
 
         Strings.Language = "xx";
-        Assert.Equal("en", typeof(Strings).GetField("_language", Private)!.GetValue(null));
+        Assert.Equal("en", LanguageField.GetValue(null));
     }
 
     [Theory]
