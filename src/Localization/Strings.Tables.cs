@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Collections.Generic;
-using System.Text.Json;
 
 namespace RemoteClient.Localization;
 

@@ -1,5 +1,3 @@
-using System.Resources;
-
 namespace RemoteClient.Localization {
     /// <summary>
     /// Returns localized user-facing client strings.
