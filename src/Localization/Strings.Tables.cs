@@ -1643,7 +1643,7 @@ public static partial class Strings
     private static readonly Lazy<Dictionary<string, Dictionary<string, string>>> TranslationSource = new(() =>
         new()
         {
-            ["hu"] = Hu, ["en"] = En,
+            [Hungarian] = Hu, [English] = En,
         });
 
     /// <summary>
@@ -1651,5 +1651,5 @@ public static partial class Strings
     /// TranslationSource, so a new language needs an entry both here and in the map above, or it is
     /// either missing from the choices or chosen but not found.
     /// </summary>
-    public static IReadOnlyList<string> AvailableLanguages { get; } = ["en", "hu"];
+    public static IReadOnlyList<string> AvailableLanguages { get; } = [English, Hungarian];
 }
